@@ -1,5 +1,4 @@
 using Peldevio.ApplicationFramework.Common;
-using Peldevio.ApplicationFramework.Common.Designer;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Events;
 using Peldevio.ApplicationFramework.Interop.DataSource;
@@ -747,6 +746,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.PollGroups.Add(this.PollGroup3);
             this.PollGroups.Add(this.PollGroup4);
             this.PollGroups.Add(this.PollGroup5);
+            this.MODBUS_FAULT1.ValueChange += new System.EventHandler<Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs>(this.MODBUS_FAULT1_ValueChange);
             #endregion // Peldevio
         }
 

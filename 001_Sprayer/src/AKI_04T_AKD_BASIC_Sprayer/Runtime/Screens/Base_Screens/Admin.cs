@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Common.Graphics;
-using Peldevio.ApplicationFramework.Common.Graphics.Custom;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Controls.Script;

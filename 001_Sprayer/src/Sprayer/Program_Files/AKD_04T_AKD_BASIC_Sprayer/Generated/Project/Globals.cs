@@ -10,38 +10,9 @@ using System.Threading;
 using System.Windows.Forms;
 using System;
 using Peldevio.ApplicationFramework.Generated;
-using Peldevio.ApplicationFramework.Tools.ApplicationScreens;
-using Peldevio.ApplicationFramework.Tools.Trends;
-using Peldevio.ApplicationFramework.Tools.Database;
 using Peldevio.ApplicationFramework.Tools.MultiLanguage;
 using System.Drawing;
 using Peldevio.ApplicationFramework.Tools.OpcClient;
-using Peldevio.ApplicationFramework.Tools.Tags;
-using Peldevio.ApplicationFramework.Tools.Recipes;
-using Peldevio.ApplicationFramework.Tools.Security;
-using Peldevio.ApplicationFramework.Tools.CommandScripting;
-using Peldevio.ApplicationFramework.Tools.FaceGauge;
-using Peldevio.ApplicationFramework.Tools.FaceTimeHost;
-using Peldevio.ApplicationFramework.Tools.EmailWebsite;
-using Peldevio.ApplicationFramework.Tools.FtpWebsite;
-using Peldevio.ApplicationFramework.Tools.RemoteDesktop;
-using Peldevio.ApplicationFramework.Tools.PeldevioReportingTool;
-using Peldevio.ApplicationFramework.Tools.LogAndTrace;
-using Peldevio.ApplicationFramework.Tools.ProjectImages;
-using Peldevio.ApplicationFramework.Tools.Expressions;
-using Peldevio.ApplicationFramework.Tools.XmlTransmitter;
-using Peldevio.ApplicationFramework.Tools.LogicEditor;
-using Peldevio.ApplicationFramework.Tools.ObjectOrientedExpressions;
-using Peldevio.ApplicationFramework.Tools.FileInterface;
-using Peldevio.ApplicationFramework.Tools.SQLAccess;
-using Peldevio.ApplicationFramework.Tools.OpcServer;
-using Peldevio.ApplicationFramework.Tools.TagMapping;
-using Peldevio.ApplicationFramework.Tools.AlarmServer;
-using Peldevio.ApplicationFramework.Tools.AlarmBanner;
-using Peldevio.ApplicationFramework.Tools.AlarmSummary;
-using Peldevio.ApplicationFramework.Tools.Reports;
-using Peldevio.ApplicationFramework.Tools.URIReference;
-using Peldevio.ApplicationFramework.Tools.xTrends;
 namespace Peldevio.ApplicationFramework.Generated
 {
 	public class Globals : Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase
@@ -418,7 +389,7 @@ namespace Peldevio.ApplicationFramework.Generated
 					m_ToolManager.Start();
 					Instanciate("Security", "Tags", "MultipleLanguages", "AlarmServer", "Expressions", "Database", "ProjectImages");
 					InitAndRun();
-					PeldevioApplication.Run(Generated.Sprayer.AdaptedObject);
+					PeldevioApplication.Run(Sprayer.AdaptedObject);
 					CloseRunningOnScreenKeyboard();
 					CloseRunningVncserverCe();
 				}

@@ -281,7 +281,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 			{
 				format.Alignment = alignment;
 				format.LineAlignment = StringAlignment.Center;
-				format.FormatFlags = alignment == StringAlignment.Near ? StringFormatFlags.NoWrap | StringFormatFlags.NoClip : 0;
+				format.FormatFlags = alignment == StringAlignment.Near ? StringFormatFlags.NoWrap : 0;
 				graphics.DrawString(text, font, brush, new RectangleF(Left + 2, Top, Width - 4, Height), format);
 			}
 		}

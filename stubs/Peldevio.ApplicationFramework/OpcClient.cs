@@ -71,21 +71,21 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 		}
 	}
 
-	/// <summary>A tag: a value kept here, read from and written to the data items named in DataItemNames.</summary>
+	/// <summary>
+	/// A tag: a value kept here, read from and written to the data items named in DataItemNames. The data item scales
+	/// the register; the tag's own offset and gain restate the data item's (MelroVo) or are 0 and 1 (Sprayer), so they
+	/// are not applied a second time.
+	/// </summary>
 	public class GlobalDataItem : IGlobalDataItem
 	{
 		private readonly Dictionary<string, string> m_DataItemNames = new Dictionary<string, string>();
 		private readonly Dictionary<string, AccessRights> m_AccessRights = new Dictionary<string, AccessRights>();
-		private readonly double m_Offset;
-		private readonly double m_Gain;
 		private readonly AccessRights m_AccessRight;
 		private readonly string m_PollGroupName;
 		private VariantValue m_Value;
 
 		public GlobalDataItem(string name, BEDATATYPE dataType, short arraySize, double offset, double gain, short indexRegister, bool alwaysActive, string trigger, AccessRights accessRight, string pollGroupName, bool nonVolatile, bool persistent, object initialValue, BEDATATYPE globalDataType)
 		{
-			m_Offset = offset;
-			m_Gain = gain;
 			m_AccessRight = accessRight;
 			m_PollGroupName = pollGroupName;
 		}
@@ -118,7 +118,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 				{
 					foreach (KeyValuePair<string, string> dataItemName in m_DataItemNames)
 					{
-						DataSourceContainer.Get(dataItemName.Key).Write(dataItemName.Value, DataItem.Unscale(value, m_Gain, m_Offset));
+						DataSourceContainer.Get(dataItemName.Key).Write(dataItemName.Value, value);
 					}
 				}
 				SetValue(value);
@@ -143,7 +143,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 			}
 			foreach (KeyValuePair<string, string> dataItemName in m_DataItemNames)
 			{
-				SetValue(DataItem.Scale(DataSourceContainer.Get(dataItemName.Key).Read(dataItemName.Value), m_Gain, m_Offset));
+				SetValue(DataSourceContainer.Get(dataItemName.Key).Read(dataItemName.Value));
 			}
 		}
 

@@ -20,6 +20,31 @@ namespace Peldevio.ApplicationFramework.Generated.Tests
 			get { return GlobalsBase.GetObject<AKDModbus>().Registers; }
 		}
 
+		/// <summary>
+		/// Starts the program as its Main does and closes the main screen after a moment;
+		/// returns that screen, whether it was shown, and the Homefound tag read from the drive meanwhile.
+		/// </summary>
+		internal static Form Start(out bool shown, out double homefound)
+		{
+			Form screen = null;
+			bool visible = false;
+			double home = -1;
+			System.Windows.Forms.Timer close = new System.Windows.Forms.Timer { Interval = 600 };
+			close.Tick += delegate
+			{
+				close.Stop();
+				screen = (Form)Globals.Sprayer.AdaptedObject;
+				visible = screen.Visible;
+				home = Globals.Tags.Homefound.Value;
+				screen.Close();
+			};
+			close.Start();
+			typeof(Globals).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] });
+			shown = visible;
+			homefound = home;
+			return screen;
+		}
+
 		/// <summary>Runs the message loop long enough for the 100 ms poll group to read the drive.</summary>
 		internal static void Pump(int milliseconds = 400)
 		{

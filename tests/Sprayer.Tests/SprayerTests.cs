@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Controls.Symbol;
@@ -17,20 +16,9 @@ namespace Peldevio.ApplicationFramework.Generated.Tests
 		public void MainShowsTheSprayerScreenWithTagsReadFromTheDrive()
 		{
 			Hmi.Registers[45000] = 1;
-			System.Windows.Forms.Form shown = null;
-			bool visible = false;
-			double homefound = -1;
-			Timer close = new Timer { Interval = 600 };
-			close.Tick += delegate
-			{
-				close.Stop();
-				shown = (System.Windows.Forms.Form)Globals.Sprayer.AdaptedObject;
-				visible = shown.Visible;
-				homefound = Globals.Tags.Homefound.Value;
-				shown.Close();
-			};
-			close.Start();
-			typeof(Globals).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] });
+			bool visible;
+			double homefound;
+			System.Windows.Forms.Form shown = Hmi.Start(out visible, out homefound);
 			Assert.IsType<Sprayer>(shown);
 			Assert.True(visible);
 			Assert.Equal("Sprayer", shown.Text);

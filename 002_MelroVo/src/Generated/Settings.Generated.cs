@@ -5,16 +5,13 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Windows.Forms;
     using Peldevio.ApplicationFramework.Common;
     using Peldevio.ApplicationFramework.Common.MultiLanguage;
-    using InterfaceResetStyle = Peldevio.ApplicationFramework.Interfaces.ResetStyle;
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Controls.Controls;
     using Peldevio.ApplicationFramework.Controls.Script;
     using Peldevio.ApplicationFramework.Common.Data;
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Common.Logging.Logic;
     using Peldevio.ApplicationFramework.Common.Runtime;
-    using Peldevio.ApplicationFramework.Common.TagManagement;
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Tools.MultiLanguage;
     using Peldevio.ApplicationFramework.Common.ScreenExtenders;

@@ -138,6 +138,15 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
+        /// <summary>DRV_DIS, the Background1 template's name for DRV_STOP</summary>
+        public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem DRV_DIS
+        {
+            get
+            {
+                return this.m_DRV_STOP;
+            }
+        }
+        
         /// <summary>HOME_ACC32</summary>
         public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem HOME_ACC32
         {
@@ -1046,6 +1055,7 @@ namespace Peldevio.ApplicationFramework.Generated
             ((System.Collections.ObjectModel.Collection<Peldevio.ApplicationFramework.Interfaces.IPollGroup>)(this.PollGroups)).Add(this.PollGroup3);
             ((System.Collections.ObjectModel.Collection<Peldevio.ApplicationFramework.Interfaces.IPollGroup>)(this.PollGroups)).Add(this.PollGroup4);
             ((System.Collections.ObjectModel.Collection<Peldevio.ApplicationFramework.Interfaces.IPollGroup>)(this.PollGroups)).Add(this.PollGroup5);
+            this.MODBUS_FAULT1.ValueChange += new System.EventHandler<Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs>(this.MODBUS_FAULT1_ValueChange);
         }
         
         /// <summary>Localization</summary>

@@ -273,15 +273,24 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 			}
 		}
 
+		/// <summary>Draws the text in the control; left-aligned text is one line, made smaller where this machine's font is wider than the designer's.</summary>
 		internal void DrawText(System.Drawing.Graphics graphics, string text, StringAlignment alignment)
 		{
-			using (Font font = new Font(FontFamily ?? "Tahoma", FontSizePixels > 0 ? FontSizePixels : 12, GraphicsUnit.Pixel))
+			float size = FontSizePixels > 0 ? FontSizePixels : 12;
+			if (alignment == StringAlignment.Near)
+			{
+				using (Font designed = new Font(FontFamily ?? "Tahoma", size, GraphicsUnit.Pixel))
+				{
+					size *= Math.Min(1, (Width - 4) / Math.Max(1, graphics.MeasureString(text, designed).Width));
+				}
+			}
+			using (Font font = new Font(FontFamily ?? "Tahoma", size, GraphicsUnit.Pixel))
 			using (Brush brush = new SolidBrush(Foreground))
 			using (StringFormat format = new StringFormat())
 			{
 				format.Alignment = alignment;
 				format.LineAlignment = StringAlignment.Center;
-				format.FormatFlags = alignment == StringAlignment.Near ? StringFormatFlags.NoWrap : 0;
+				format.FormatFlags = alignment == StringAlignment.Near ? StringFormatFlags.NoWrap | StringFormatFlags.NoClip : 0;
 				graphics.DrawString(text, font, brush, new RectangleF(Left + 2, Top, Width - 4, Height), format);
 			}
 		}
@@ -408,10 +417,10 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 			base.OnClick();
 			if (!ReadOnly)
 			{
-				string text = InputBox.Ask(Prefix + Value.ToString("F" + NumberOfDecimals, CultureInfo.CurrentCulture) + Suffix);
+				string text = InputBox.Ask(Value.ToString("F" + NumberOfDecimals, CultureInfo.CurrentCulture));
 				if (text != null && !EnterValue(text))
 				{
-					MessageBox.Show("Enter a number from " + MinValue + " to " + MaxValue + ".");
+					MessageBox.Show(System.Windows.Forms.Form.ActiveForm, "Enter a number" + (MinValue > double.MinValue ? " from " + MinValue : "") + (MaxValue < double.MaxValue ? " up to " + MaxValue : "") + ".");
 				}
 			}
 		}
@@ -434,7 +443,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 			{
 				box.Text = "Enter value";
 				box.FormBorderStyle = FormBorderStyle.FixedDialog;
-				box.StartPosition = FormStartPosition.CenterScreen;
+				box.StartPosition = FormStartPosition.CenterParent;
 				box.ClientSize = new Size(200, 60);
 				textBox.SetBounds(10, 10, 180, 20);
 				textBox.Text = currentText;
@@ -444,7 +453,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 				box.Controls.Add(textBox);
 				box.Controls.Add(ok);
 				box.AcceptButton = ok;
-				return box.ShowDialog() == DialogResult.OK ? textBox.Text : null;
+				return box.ShowDialog(System.Windows.Forms.Form.ActiveForm) == DialogResult.OK ? textBox.Text : null;
 			}
 		}
 	}
@@ -468,9 +477,20 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 		}
 	}
 
-	/// <summary>A WinForms check box.</summary>
+	/// <summary>A WinForms check box; its text is made smaller where this machine's font is wider than the designer's.</summary>
 	public class CheckBox : System.Windows.Forms.CheckBox, ISupportInitialize
 	{
+		protected override void OnTextChanged(EventArgs e)
+		{
+			base.OnTextChanged(e);
+			float room = Width - 18;
+			float width = TextRenderer.MeasureText(Text, Font).Width;
+			if (width > room && room > 0)
+			{
+				Font = new Font(Font.FontFamily, Font.Size * room / width, Font.Unit);
+			}
+		}
+
 		public string FontFamily
 		{
 			get { return Font.FontFamily.Name; }

@@ -213,13 +213,13 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 		internal double Read(string dataItemName)
 		{
 			DataItem dataItem = Find(dataItemName);
-			return DataItem.Scale(ReadRegister(dataItem.Address), dataItem.Gain, dataItem.Offset);
+			return dataItem.Scale(ReadRegister(dataItem.Address));
 		}
 
 		internal void Write(string dataItemName, double value)
 		{
 			DataItem dataItem = Find(dataItemName);
-			WriteRegister(dataItem.Address, (long)Math.Round(DataItem.Unscale(value, dataItem.Gain, dataItem.Offset)));
+			WriteRegister(dataItem.Address, (long)Math.Round(dataItem.Unscale(value)));
 		}
 
 		private DataItem Find(string dataItemName)
@@ -261,35 +261,34 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 	/// <summary>A controller's data item: a register address with its scaling, value = raw x gain + offset.</summary>
 	public class DataItem : ISupportInitialize
 	{
+		private readonly double m_Offset;
+		private readonly double m_Gain;
+
 		public DataItem(string name, string itemId, BEDATATYPE dataType, short arraySize, double offset, double gain, short indexRegister, bool alwaysActive)
 		{
 			Name = name;
 			Address = itemId;
-			Offset = offset;
-			Gain = gain;
+			m_Offset = offset;
+			m_Gain = gain;
 		}
 
 		internal string Name { get; private set; }
 
 		internal string Address { get; private set; }
 
-		internal double Offset { get; private set; }
-
-		internal double Gain { get; private set; }
-
 		void ISupportInitialize.BeginInit() { }
 
 		void ISupportInitialize.EndInit() { }
 
 		// decimal keeps 0.001 steps exact: 250000 x 0.001 is 250, 300 / 0.001 is 300000
-		internal static double Scale(double raw, double gain, double offset)
+		internal double Scale(double raw)
 		{
-			return (double)((decimal)raw * (decimal)gain + (decimal)offset);
+			return (double)((decimal)raw * (decimal)m_Gain + (decimal)m_Offset);
 		}
 
-		internal static double Unscale(double value, double gain, double offset)
+		internal double Unscale(double value)
 		{
-			return (double)(((decimal)value - (decimal)offset) / (decimal)gain);
+			return (double)(((decimal)value - (decimal)m_Offset) / (decimal)m_Gain);
 		}
 	}
 }

@@ -14,6 +14,7 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
 	public class GlobalsBase
 	{
 		private static readonly Dictionary<Type, object> m_Objects = new Dictionary<Type, object>();
+		private static readonly Dictionary<string, Type> m_Types = new Dictionary<string, Type>();
 		private static readonly AuditTrailService m_AuditTrailService = new AuditTrailService();
 		protected static bool m_ShowUnhandledException = true;
 		protected static ToolManager m_ToolManager = new ToolManager();
@@ -44,13 +45,20 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
 			return type == null ? null : GetObject(type);
 		}
 
+		/// <summary>The type of that name in the loaded assemblies; a type found once is kept, as tags ask at every poll.</summary>
 		internal static Type FindType(string fullName)
 		{
+			Type type;
+			if (m_Types.TryGetValue(fullName, out type))
+			{
+				return type;
+			}
 			foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
 			{
-				Type type = assembly.GetType(fullName);
+				type = assembly.GetType(fullName);
 				if (type != null)
 				{
+					m_Types[fullName] = type;
 					return type;
 				}
 			}

@@ -360,7 +360,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
 		internal override void Draw(System.Drawing.Graphics graphics)
 		{
-			if (m_IsBlinkEnabled && Environment.TickCount / 500 % 2 == 1)
+			// TickCount turns negative after 24.9 days of uptime; without its sign bit the phase stays 0 or 1
+			if (m_IsBlinkEnabled && (Environment.TickCount & int.MaxValue) / 500 % 2 == 1)
 			{
 				return;
 			}

@@ -870,7 +870,7 @@ namespace Peldevio.ApplicationFramework.Generated
         #region Action Handlers
         private void m_Button1_Action_Click(object sender, System.EventArgs e)
         {
-            Common.Runtime.GlobalsBase.AuditTrailService.LogAction("m_Button1", "Click", "Show Screen", "Sprayer", "");
+            GlobalsBase.AuditTrailService.LogAction("m_Button1", "Click", "Show Screen", "Sprayer", "");
         						Globals.Sprayer.Show();
 
         }

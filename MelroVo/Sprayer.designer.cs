@@ -51,8 +51,8 @@ namespace Peldevio.ApplicationFramework.Generated
 		public Sprayer() : base()
 		{
 			InitializeComponent(); 
-			((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)this.m_Button4).Click += new System.EventHandler(this.m_Button4_Action_Click);
-			((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)this.m_Button5).Click += new System.EventHandler(this.m_Button5_Action_Click);
+			this.m_Button4.Click += new System.EventHandler(this.m_Button4_Action_Click);
+			this.m_Button5.Click += new System.EventHandler(this.m_Button5_Action_Click);
 			ApplyLanguageInternal();
 		}
 
@@ -440,7 +440,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_MultiPicture1.SymbolName = "light 2b";
             this.m_MultiPicture1.TabIndex = 2147483647;
             this.m_MultiPicture1.Top = 22;
-			this.m_MultiPicture1.Value = ((double)(0));
+			this.m_MultiPicture1.Value = 0;
 			this.m_MultiPicture1.Width = 20;
             // 
             // m_MultiPicture2
@@ -454,7 +454,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_MultiPicture2.SymbolName = "light 2b";
             this.m_MultiPicture2.TabIndex = 2147483647;
             this.m_MultiPicture2.Top = 22;
-			this.m_MultiPicture2.Value = ((double)(0));
+			this.m_MultiPicture2.Value = 0;
 			this.m_MultiPicture2.Width = 20;
             // 
             // m_MultiPicture3
@@ -468,7 +468,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_MultiPicture3.SymbolName = "light 2b";
             this.m_MultiPicture3.TabIndex = 2147483647;
             this.m_MultiPicture3.Top = 22;
-			this.m_MultiPicture3.Value = ((double)(0));
+			this.m_MultiPicture3.Value = 0;
 			this.m_MultiPicture3.Width = 20;
             //
             // m_Text4
@@ -693,48 +693,48 @@ namespace Peldevio.ApplicationFramework.Generated
 			((System.ComponentModel.ISupportInitialize)(this.m_Text13)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric3)).EndInit();
 			this.ResumeLayout(false);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_AnalogNumeric2, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-			this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_AnalogNumeric2, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Button4, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-			this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Button4, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Button5, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-			this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Button5, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_AnalogNumeric1, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_AnalogNumeric1, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text1, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text1, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_AnalogNumeric4, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_AnalogNumeric4, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text5, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text5, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text10, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text10, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_MultiPicture1, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_MultiPicture1, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_MultiPicture2, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_MultiPicture2, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_MultiPicture3, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_MultiPicture3, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text4, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text4, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text8, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text8, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text3, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text3, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text6, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text6, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text7, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text7, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text9, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text9, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text11, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-			this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text11, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text12, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text12, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text13, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-			this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text13, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_AnalogNumeric3, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)))));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_AnalogNumeric3, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)))));
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_AnalogNumeric2, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+			this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_AnalogNumeric2, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Button4, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+			this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Button4, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Button5, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+			this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Button5, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_AnalogNumeric1, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_AnalogNumeric1, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text1, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text1, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_AnalogNumeric4, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_AnalogNumeric4, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text5, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text5, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text10, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text10, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_MultiPicture1, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_MultiPicture1, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_MultiPicture2, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_MultiPicture2, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_MultiPicture3, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_MultiPicture3, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text4, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text4, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text8, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text8, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text3, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text3, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text6, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text6, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text7, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text7, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text9, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text9, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text11, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+			this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text11, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text12, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text12, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text13, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+			this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text13, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_AnalogNumeric3, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_AnalogNumeric3, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
 			this.DelayInputExtender.SetDelayMouseInput(this, false);            
             this.DelayInputExtender.SetDelayMouseInput(this.m_AnalogNumeric2, false);
 			this.DelayInputExtender.SetDelayMouseInput(this.m_Button4, false);

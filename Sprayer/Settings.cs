@@ -49,7 +49,7 @@ namespace Peldevio.ApplicationFramework.Generated
     {
       get
       {
-        return this.AdapterService.CreateAdapter<TextControlCFAdapter>((object) this.m_Text4);
+        return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text4);
       }
     }
 
@@ -57,7 +57,7 @@ namespace Peldevio.ApplicationFramework.Generated
     {
       get
       {
-        return this.AdapterService.CreateAdapter<AnalogNumericCFAdapter>((object) this.m_AnalogNumeric2);
+        return this.AdapterService.CreateAdapter<AnalogNumericCFAdapter>(this.m_AnalogNumeric2);
       }
     }
 
@@ -65,7 +65,7 @@ namespace Peldevio.ApplicationFramework.Generated
     {
       get
       {
-        return this.AdapterService.CreateAdapter<TextControlCFAdapter>((object) this.m_Text8);
+        return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text8);
       }
     }
 
@@ -73,7 +73,7 @@ namespace Peldevio.ApplicationFramework.Generated
     {
       get
       {
-        return this.AdapterService.CreateAdapter<AnalogNumericCFAdapter>((object) this.m_AnalogNumeric3);
+        return this.AdapterService.CreateAdapter<AnalogNumericCFAdapter>(this.m_AnalogNumeric3);
       }
     }
 
@@ -81,7 +81,7 @@ namespace Peldevio.ApplicationFramework.Generated
     {
       get
       {
-        return this.AdapterService.CreateAdapter<TextControlCFAdapter>((object) this.m_Text3);
+        return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text3);
       }
     }
 
@@ -89,7 +89,7 @@ namespace Peldevio.ApplicationFramework.Generated
     {
       get
       {
-        return this.AdapterService.CreateAdapter<TextControlCFAdapter>((object) this.m_Text7);
+        return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text7);
       }
     }
 
@@ -97,7 +97,7 @@ namespace Peldevio.ApplicationFramework.Generated
     {
       get
       {
-        return this.AdapterService.CreateAdapter<AnalogNumericCFAdapter>((object) this.m_AnalogNumeric1);
+        return this.AdapterService.CreateAdapter<AnalogNumericCFAdapter>(this.m_AnalogNumeric1);
       }
     }
 
@@ -105,7 +105,7 @@ namespace Peldevio.ApplicationFramework.Generated
     {
       get
       {
-        return this.AdapterService.CreateAdapter<TextControlCFAdapter>((object) this.m_Text1);
+        return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text1);
       }
     }
 
@@ -113,7 +113,7 @@ namespace Peldevio.ApplicationFramework.Generated
     {
       get
       {
-        return this.AdapterService.CreateAdapter<CheckBoxCFAdapter>((object) this.m_CheckBox1);
+        return this.AdapterService.CreateAdapter<CheckBoxCFAdapter>(this.m_CheckBox1);
       }
     }
 
@@ -121,7 +121,7 @@ namespace Peldevio.ApplicationFramework.Generated
     {
       get
       {
-        return this.AdapterService.CreateAdapter<CheckBoxCFAdapter>((object) this.m_CheckBox2);
+        return this.AdapterService.CreateAdapter<CheckBoxCFAdapter>(this.m_CheckBox2);
       }
     }
 
@@ -129,7 +129,7 @@ namespace Peldevio.ApplicationFramework.Generated
     {
       get
       {
-        return this.AdapterService.CreateAdapter<ButtonCFAdapter>((object) this.m_Button1);
+        return this.AdapterService.CreateAdapter<ButtonCFAdapter>(this.m_Button1);
       }
     }
 
@@ -137,7 +137,7 @@ namespace Peldevio.ApplicationFramework.Generated
     {
       get
       {
-        return this.AdapterService.CreateAdapter<TextControlCFAdapter>((object) this.m_Text2);
+        return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text2);
       }
     }
 
@@ -145,7 +145,7 @@ namespace Peldevio.ApplicationFramework.Generated
     {
       get
       {
-        return this.AdapterService.CreateAdapter<TextControlCFAdapter>((object) this.m_Text5);
+        return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text5);
       }
     }
 
@@ -153,7 +153,7 @@ namespace Peldevio.ApplicationFramework.Generated
     {
       get
       {
-        return this.AdapterService.CreateAdapter<TextControlCFAdapter>((object) this.m_Text6);
+        return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text6);
       }
     }
 
@@ -161,13 +161,13 @@ namespace Peldevio.ApplicationFramework.Generated
     {
       get
       {
-        return this.AdapterService.CreateAdapter<TextControlCFAdapter>((object) this.m_Text9);
+        return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text9);
       }
     }
 
     private void InitializeComponent()
     {
-      this.components = (IContainer) new System.ComponentModel.Container();
+      this.components = new System.ComponentModel.Container();
       BrushCF backgroundBrush1 = new BrushCF();
       BrushCF brushCf1 = new BrushCF();
       BrushCF brushCf2 = new BrushCF();
@@ -250,8 +250,8 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_CheckBox2.Name = "m_CheckBox2";
       this.m_CheckBox2.Size = new System.Drawing.Size(59, 14);
       this.m_CheckBox2.TabIndex = int.MaxValue;
-      this.Controls.Add((Control) this.m_CheckBox1);
-      this.Controls.Add((Control) this.m_CheckBox2);
+      this.Controls.Add(this.m_CheckBox1);
+      this.Controls.Add(this.m_CheckBox2);
       brushCf1.EndColor = System.Drawing.Color.Empty;
       brushCf1.StartColor = System.Drawing.Color.Empty;
       this.m_Text4.Background = brushCf1;
@@ -262,7 +262,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Text4.FontSizePixels = 12;
       this.m_Text4.Foreground = System.Drawing.Color.FromArgb(0, 0, 0);
       this.m_Text4.Height = 20;
-      this.m_Text4.IntervalMapper = (Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapper) null;
+      this.m_Text4.IntervalMapper = null;
       this.m_Text4.Left = 44;
       this.m_Text4.Name = "m_Text4";
       this.m_Text4.ScreenOwnerName = "Settings";
@@ -308,7 +308,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Text8.FontSizePixels = 12;
       this.m_Text8.Foreground = System.Drawing.Color.FromArgb(0, 0, 0);
       this.m_Text8.Height = 20;
-      this.m_Text8.IntervalMapper = (Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapper) null;
+      this.m_Text8.IntervalMapper = null;
       this.m_Text8.Left = 56;
       this.m_Text8.Name = "m_Text8";
       this.m_Text8.ScreenOwnerName = "Settings";
@@ -351,7 +351,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Text3.FontSizePixels = 12;
       this.m_Text3.Foreground = System.Drawing.Color.FromArgb(0, 0, 0);
       this.m_Text3.Height = 20;
-      this.m_Text3.IntervalMapper = (Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapper) null;
+      this.m_Text3.IntervalMapper = null;
       this.m_Text3.Left = 258;
       this.m_Text3.Name = "m_Text3";
       this.m_Text3.ScreenOwnerName = "Settings";
@@ -368,7 +368,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Text7.FontSizePixels = 12;
       this.m_Text7.Foreground = System.Drawing.Color.FromArgb(0, 0, 0);
       this.m_Text7.Height = 20;
-      this.m_Text7.IntervalMapper = (Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapper) null;
+      this.m_Text7.IntervalMapper = null;
       this.m_Text7.Left = 258;
       this.m_Text7.Name = "m_Text7";
       this.m_Text7.ScreenOwnerName = "Settings";
@@ -411,7 +411,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Text1.FontSizePixels = 12;
       this.m_Text1.Foreground = System.Drawing.Color.FromArgb(0, 0, 0);
       this.m_Text1.Height = 20;
-      this.m_Text1.IntervalMapper = (Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapper) null;
+      this.m_Text1.IntervalMapper = null;
       this.m_Text1.Left = 108;
       this.m_Text1.Name = "m_Text1";
       this.m_Text1.ScreenOwnerName = "Settings";
@@ -431,7 +431,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Button1.Foreground = System.Drawing.Color.FromArgb(0, 0, 0);
       this.m_Button1.Height = 39;
       this.m_Button1.ImageMargin = new ThicknessCF(2.0, 2.0, 2.0, 2.0);
-      this.m_Button1.IndicatorMargin = (ThicknessCF) null;
+      this.m_Button1.IndicatorMargin = null;
       this.m_Button1.Left = 230;
       this.m_Button1.Name = "m_Button1";
       this.m_Button1.ScreenOwnerName = "Settings";
@@ -454,7 +454,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Text2.FontSizePixels = 18;
       this.m_Text2.Foreground = System.Drawing.Color.FromArgb(0, 0, 0);
       this.m_Text2.Height = 20;
-      this.m_Text2.IntervalMapper = (Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapper) null;
+      this.m_Text2.IntervalMapper = null;
       this.m_Text2.Left = 130;
       this.m_Text2.Name = "m_Text2";
       this.m_Text2.ScreenOwnerName = "Settings";
@@ -471,7 +471,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Text5.FontSizePixels = 10;
       this.m_Text5.Foreground = System.Drawing.Color.FromArgb(0, 0, 0);
       this.m_Text5.Height = 20;
-      this.m_Text5.IntervalMapper = (Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapper) null;
+      this.m_Text5.IntervalMapper = null;
       this.m_Text5.Left = 204;
       this.m_Text5.Name = "m_Text5";
       this.m_Text5.ScreenOwnerName = "Settings";
@@ -488,7 +488,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Text6.FontSizePixels = 12;
       this.m_Text6.Foreground = System.Drawing.Color.FromArgb(0, 0, 0);
       this.m_Text6.Height = 20;
-      this.m_Text6.IntervalMapper = (Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapper) null;
+      this.m_Text6.IntervalMapper = null;
       this.m_Text6.Left = 64;
       this.m_Text6.Name = "m_Text6";
       this.m_Text6.ScreenOwnerName = "Settings";
@@ -505,33 +505,33 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Text9.FontSizePixels = 9;
       this.m_Text9.Foreground = System.Drawing.Color.FromArgb(0, 0, 0);
       this.m_Text9.Height = 20;
-      this.m_Text9.IntervalMapper = (Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapper) null;
+      this.m_Text9.IntervalMapper = null;
       this.m_Text9.Left = 152;
       this.m_Text9.Name = "m_Text9";
       this.m_Text9.ScreenOwnerName = "Settings";
       this.m_Text9.TabIndex = int.MaxValue;
       this.m_Text9.Top = 86;
       this.m_Text9.Width = 147;
-      this.DrawingPrimitives.Add((object) this.m_Text4);
-      this.DrawingPrimitives.Add((object) this.m_AnalogNumeric2);
-      this.DrawingPrimitives.Add((object) this.m_Text8);
-      this.DrawingPrimitives.Add((object) this.m_AnalogNumeric3);
-      this.DrawingPrimitives.Add((object) this.m_Text3);
-      this.DrawingPrimitives.Add((object) this.m_Text7);
-      this.DrawingPrimitives.Add((object) this.m_AnalogNumeric1);
-      this.DrawingPrimitives.Add((object) this.m_Text1);
-      this.DrawingPrimitives.Add((object) this.m_Button1);
-      this.DrawingPrimitives.Add((object) this.m_Text2);
-      this.DrawingPrimitives.Add((object) this.m_Text5);
-      this.DrawingPrimitives.Add((object) this.m_Text6);
-      this.DrawingPrimitives.Add((object) this.m_Text9);
+      this.DrawingPrimitives.Add(this.m_Text4);
+      this.DrawingPrimitives.Add(this.m_AnalogNumeric2);
+      this.DrawingPrimitives.Add(this.m_Text8);
+      this.DrawingPrimitives.Add(this.m_AnalogNumeric3);
+      this.DrawingPrimitives.Add(this.m_Text3);
+      this.DrawingPrimitives.Add(this.m_Text7);
+      this.DrawingPrimitives.Add(this.m_AnalogNumeric1);
+      this.DrawingPrimitives.Add(this.m_Text1);
+      this.DrawingPrimitives.Add(this.m_Button1);
+      this.DrawingPrimitives.Add(this.m_Text2);
+      this.DrawingPrimitives.Add(this.m_Text5);
+      this.DrawingPrimitives.Add(this.m_Text6);
+      this.DrawingPrimitives.Add(this.m_Text9);
       this.FormBorderStyle = FormBorderStyle.None;
       this.Location = new System.Drawing.Point(0, 0);
       this.ModalScreen = true;
       this.Name = "Settings";
       this.PopupScreen = false;
       this.ScreenTitle = "Screen1";
-      this.TemplateScreen = (string) null;
+      this.TemplateScreen = null;
       this.WindowState = FormWindowState.Normal;
       ((ISupportInitialize) this.m_CheckBox1).EndInit();
       ((ISupportInitialize) this.m_CheckBox2).EndInit();
@@ -549,52 +549,52 @@ namespace Peldevio.ApplicationFramework.Generated
       ((ISupportInitialize) this.m_Text6).EndInit();
       ((ISupportInitialize) this.m_Text9).EndInit();
       this.ResumeLayout(false);
-      this.SecurityExtender.SetSecurityGroupsRequired((IComponent) this.m_Text4, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
-      this.SecurityExtender.SetVisibilityOnAccessDenied((IComponent) this.m_Text4, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
-      this.SecurityExtender.SetSecurityGroupsRequired((IComponent) this.m_AnalogNumeric2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
-      this.SecurityExtender.SetVisibilityOnAccessDenied((IComponent) this.m_AnalogNumeric2, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
-      this.SecurityExtender.SetSecurityGroupsRequired((IComponent) this.m_Text8, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
-      this.SecurityExtender.SetVisibilityOnAccessDenied((IComponent) this.m_Text8, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
-      this.SecurityExtender.SetSecurityGroupsRequired((IComponent) this.m_AnalogNumeric3, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
-      this.SecurityExtender.SetVisibilityOnAccessDenied((IComponent) this.m_AnalogNumeric3, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
-      this.SecurityExtender.SetSecurityGroupsRequired((IComponent) this.m_Text3, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
-      this.SecurityExtender.SetVisibilityOnAccessDenied((IComponent) this.m_Text3, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
-      this.SecurityExtender.SetSecurityGroupsRequired((IComponent) this.m_Text7, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
-      this.SecurityExtender.SetVisibilityOnAccessDenied((IComponent) this.m_Text7, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
-      this.SecurityExtender.SetSecurityGroupsRequired((IComponent) this.m_AnalogNumeric1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
-      this.SecurityExtender.SetVisibilityOnAccessDenied((IComponent) this.m_AnalogNumeric1, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
-      this.SecurityExtender.SetSecurityGroupsRequired((IComponent) this.m_Text1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
-      this.SecurityExtender.SetVisibilityOnAccessDenied((IComponent) this.m_Text1, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
-      this.SecurityExtender.SetSecurityGroupsRequired((IComponent) this.m_CheckBox1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
-      this.SecurityExtender.SetVisibilityOnAccessDenied((IComponent) this.m_CheckBox1, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
-      this.SecurityExtender.SetSecurityGroupsRequired((IComponent) this.m_CheckBox2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
-      this.SecurityExtender.SetVisibilityOnAccessDenied((IComponent) this.m_CheckBox2, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
-      this.SecurityExtender.SetSecurityGroupsRequired((IComponent) this.m_Button1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
-      this.SecurityExtender.SetVisibilityOnAccessDenied((IComponent) this.m_Button1, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
-      this.SecurityExtender.SetSecurityGroupsRequired((IComponent) this.m_Text2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
-      this.SecurityExtender.SetVisibilityOnAccessDenied((IComponent) this.m_Text2, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
-      this.SecurityExtender.SetSecurityGroupsRequired((IComponent) this.m_Text5, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
-      this.SecurityExtender.SetVisibilityOnAccessDenied((IComponent) this.m_Text5, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
-      this.SecurityExtender.SetSecurityGroupsRequired((IComponent) this.m_Text6, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
-      this.SecurityExtender.SetVisibilityOnAccessDenied((IComponent) this.m_Text6, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
-      this.SecurityExtender.SetSecurityGroupsRequired((IComponent) this.m_Text9, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
-      this.SecurityExtender.SetVisibilityOnAccessDenied((IComponent) this.m_Text9, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
-      this.DelayInputExtender.SetDelayMouseInput((IComponent) this, false);
-      this.DelayInputExtender.SetDelayMouseInput((IComponent) this.m_Text4, false);
-      this.DelayInputExtender.SetDelayMouseInput((IComponent) this.m_AnalogNumeric2, false);
-      this.DelayInputExtender.SetDelayMouseInput((IComponent) this.m_Text8, false);
-      this.DelayInputExtender.SetDelayMouseInput((IComponent) this.m_AnalogNumeric3, false);
-      this.DelayInputExtender.SetDelayMouseInput((IComponent) this.m_Text3, false);
-      this.DelayInputExtender.SetDelayMouseInput((IComponent) this.m_Text7, false);
-      this.DelayInputExtender.SetDelayMouseInput((IComponent) this.m_AnalogNumeric1, false);
-      this.DelayInputExtender.SetDelayMouseInput((IComponent) this.m_Text1, false);
-      this.DelayInputExtender.SetDelayMouseInput((IComponent) this.m_CheckBox1, false);
-      this.DelayInputExtender.SetDelayMouseInput((IComponent) this.m_CheckBox2, false);
-      this.DelayInputExtender.SetDelayMouseInput((IComponent) this.m_Button1, false);
-      this.DelayInputExtender.SetDelayMouseInput((IComponent) this.m_Text2, false);
-      this.DelayInputExtender.SetDelayMouseInput((IComponent) this.m_Text5, false);
-      this.DelayInputExtender.SetDelayMouseInput((IComponent) this.m_Text6, false);
-      this.DelayInputExtender.SetDelayMouseInput((IComponent) this.m_Text9, false);
+      this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text4, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+      this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text4, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
+      this.SecurityExtender.SetSecurityGroupsRequired(this.m_AnalogNumeric2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+      this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_AnalogNumeric2, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
+      this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text8, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+      this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text8, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
+      this.SecurityExtender.SetSecurityGroupsRequired(this.m_AnalogNumeric3, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+      this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_AnalogNumeric3, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
+      this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text3, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+      this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text3, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
+      this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text7, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+      this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text7, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
+      this.SecurityExtender.SetSecurityGroupsRequired(this.m_AnalogNumeric1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+      this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_AnalogNumeric1, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
+      this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+      this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text1, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
+      this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+      this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_CheckBox1, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
+      this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+      this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_CheckBox2, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
+      this.SecurityExtender.SetSecurityGroupsRequired(this.m_Button1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+      this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Button1, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
+      this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+      this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text2, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
+      this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text5, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+      this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text5, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
+      this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text6, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+      this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text6, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
+      this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text9, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+      this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Text9, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.AlwaysVisible);
+      this.DelayInputExtender.SetDelayMouseInput(this, false);
+      this.DelayInputExtender.SetDelayMouseInput(this.m_Text4, false);
+      this.DelayInputExtender.SetDelayMouseInput(this.m_AnalogNumeric2, false);
+      this.DelayInputExtender.SetDelayMouseInput(this.m_Text8, false);
+      this.DelayInputExtender.SetDelayMouseInput(this.m_AnalogNumeric3, false);
+      this.DelayInputExtender.SetDelayMouseInput(this.m_Text3, false);
+      this.DelayInputExtender.SetDelayMouseInput(this.m_Text7, false);
+      this.DelayInputExtender.SetDelayMouseInput(this.m_AnalogNumeric1, false);
+      this.DelayInputExtender.SetDelayMouseInput(this.m_Text1, false);
+      this.DelayInputExtender.SetDelayMouseInput(this.m_CheckBox1, false);
+      this.DelayInputExtender.SetDelayMouseInput(this.m_CheckBox2, false);
+      this.DelayInputExtender.SetDelayMouseInput(this.m_Button1, false);
+      this.DelayInputExtender.SetDelayMouseInput(this.m_Text2, false);
+      this.DelayInputExtender.SetDelayMouseInput(this.m_Text5, false);
+      this.DelayInputExtender.SetDelayMouseInput(this.m_Text6, false);
+      this.DelayInputExtender.SetDelayMouseInput(this.m_Text9, false);
     }
 
     protected override void Dispose(bool disposing)
@@ -645,20 +645,20 @@ namespace Peldevio.ApplicationFramework.Generated
     public override void ConnectDataBindings()
     {
       base.ConnectDataBindings();
-      DynamicBinding dynamicBinding1 = new DynamicBinding("Value", (object) DataItemProxyFactory.CreateProxy("Tags.FilmSpeed"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, (Peldevio.ApplicationFramework.Interfaces.IValueConverterCF) null);
-      this.m_AnalogNumeric3.DataBindings.Add((Binding) dynamicBinding1);
+      DynamicBinding dynamicBinding1 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.FilmSpeed"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, null);
+      this.m_AnalogNumeric3.DataBindings.Add(dynamicBinding1);
       this.m_DynamicBindings.Add(dynamicBinding1);
-      DynamicBinding dynamicBinding2 = new DynamicBinding("Value", (object) DataItemProxyFactory.CreateProxy("Tags.DissolveTime"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, (Peldevio.ApplicationFramework.Interfaces.IValueConverterCF) null);
-      this.m_AnalogNumeric1.DataBindings.Add((Binding) dynamicBinding2);
+      DynamicBinding dynamicBinding2 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.DissolveTime"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, null);
+      this.m_AnalogNumeric1.DataBindings.Add(dynamicBinding2);
       this.m_DynamicBindings.Add(dynamicBinding2);
-      DynamicBinding dynamicBinding3 = new DynamicBinding("Value", (object) DataItemProxyFactory.CreateProxy("Tags.FilmSize"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, (Peldevio.ApplicationFramework.Interfaces.IValueConverterCF) null);
-      this.m_AnalogNumeric2.DataBindings.Add((Binding) dynamicBinding3);
+      DynamicBinding dynamicBinding3 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.FilmSize"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, null);
+      this.m_AnalogNumeric2.DataBindings.Add(dynamicBinding3);
       this.m_DynamicBindings.Add(dynamicBinding3);
-      DynamicBinding dynamicBinding4 = new DynamicBinding("Checked", (object) DataItemProxyFactory.CreateProxy("Tags.Nozzle1"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, (Peldevio.ApplicationFramework.Interfaces.IValueConverterCF) null);
-      this.m_CheckBox1.DataBindings.Add((Binding) dynamicBinding4);
+      DynamicBinding dynamicBinding4 = new DynamicBinding("Checked", DataItemProxyFactory.CreateProxy("Tags.Nozzle1"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, null);
+      this.m_CheckBox1.DataBindings.Add(dynamicBinding4);
       this.m_DynamicBindings.Add(dynamicBinding4);
-      DynamicBinding dynamicBinding5 = new DynamicBinding("Checked", (object) DataItemProxyFactory.CreateProxy("Tags.Nozzle2"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, (Peldevio.ApplicationFramework.Interfaces.IValueConverterCF) null);
-      this.m_CheckBox2.DataBindings.Add((Binding) dynamicBinding5);
+      DynamicBinding dynamicBinding5 = new DynamicBinding("Checked", DataItemProxyFactory.CreateProxy("Tags.Nozzle2"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, null);
+      this.m_CheckBox2.DataBindings.Add(dynamicBinding5);
       this.m_DynamicBindings.Add(dynamicBinding5);
     }
   }

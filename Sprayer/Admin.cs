@@ -41,7 +41,7 @@ namespace Peldevio.ApplicationFramework.Generated {
         public  Admin() {
             InitializeComponent();
             m_Button2.Click += m_Button2_Action_Click;
-            m_Button2.MouseUp  += m_Button2_Action_PreviewMouseUp;
+            m_Button2.MouseUp  += m_Button2_Action_MouseUp;
 
             ApplyLanguageInternal();
         }
@@ -927,7 +927,7 @@ namespace Peldevio.ApplicationFramework.Generated {
             Globals.Tags.DRV_CLRFAULTS.SetTag();
         }
 
-        private void m_Button2_Action_PreviewMouseUp(object sender, EventArgs e) {
+        private void m_Button2_Action_MouseUp(object sender, EventArgs e) {
             GlobalsBase.AuditTrailService.LogAction("m_Button2", "MouseUp", "Show Screen", "Sprayer", "");
             Globals.Sprayer.Show();
         }

@@ -377,7 +377,7 @@ namespace Peldevio.ApplicationFramework.Generated
 				                                                        ,"Peldevio.ApplicationFramework.Common.Utilities.NativeAPICF, CommonCF, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");
 				// Check for mutex for multiinstance or not
 				Globals.CreateMutex(api);
-				if (!(Marshal.GetLastWin32Error() == 183))
+				if (Marshal.GetLastWin32Error() != 183)
 				{
 					api.CeSetThreadQuantum(new IntPtr(65), 25);
 					InterpreterArguments(args);
